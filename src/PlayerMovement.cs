@@ -13,14 +13,12 @@ public class PlayerMovement : MonoBehaviour {
 		rb = GetComponent <Rigidbody>();
 	}
 	
-	public void UpdateSt () {
+	public void Update () {
 		float x = Input.GetAxis ("Horizontal") * speed;
 		float z = Input.GetAxis ("Vertical") * speed;
 		float mouseX = Input.GetAxis ("Mouse X") * mouseSenX;
 
-		// Overwrites velocity each call and zeroes vertical speed; TransformVector also applies
-		// the object's scale.
-		rb.velocity = transform.TransformVector(x, 0, z);
+		rb.velocity = transform.TransformDirection (x, rb.velocity.y, z);
 		transform.Rotate (0, mouseX, 0);
 		
 	}

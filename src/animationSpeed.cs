@@ -14,6 +14,7 @@ public class animationSpeed : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
+		an.speed = speed;
 		
 	}
 }
